@@ -5,7 +5,12 @@ namespace NationalInstruments.TestStand.Interop.API
     using System.Runtime.InteropServices;
     using System.Runtime;
 
-    [CompilerGenerated, Guid("7DC7E990-18DC-11D1-93BE-0020AF68E893"), ComImport, TypeIdentifier]
+    // Held as the termination monitor data and handed back; no member of it is called.
+    public interface PropertyObject
+    {
+    }
+
+    [CompilerGenerated, Guid("7DC7E990-18DC-11D1-93BE-0020AF68E893"), ComImport]
     public interface Execution
     {
         [DispId(140), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
@@ -14,7 +19,7 @@ namespace NationalInstruments.TestStand.Interop.API
         bool GetTerminationMonitorStatus([MarshalAs(UnmanagedType.Interface), In] PropertyObject terminationMonitorData, [In, MarshalAs(UnmanagedType.Struct), Optional] object sequenceContextParam);
     }
 
-    [CompilerGenerated, TypeIdentifier, Guid("6427D0E0-E410-11D0-93B4-0020AF68E893"), ComImport]
+    [CompilerGenerated, Guid("6427D0E0-E410-11D0-93B4-0020AF68E893"), ComImport]
     public interface SequenceContext
     {
         [DispId(0x31)]

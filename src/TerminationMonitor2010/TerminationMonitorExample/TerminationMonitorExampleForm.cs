@@ -111,6 +111,7 @@ namespace TerminationMonitorExample
             this.OkBtn.Size = new System.Drawing.Size(116, 28);
             this.OkBtn.TabIndex = 11;
             this.OkBtn.Text = "OK";
+            this.OkBtn.DialogResult = System.Windows.Forms.DialogResult.OK;
             // 
             // fifthLabel
             // 
