@@ -58,8 +58,11 @@ namespace TestStand
                 string line;
                 while ((line = Console.ReadLine()) != null)
                 {
-                    if (line.Trim() == "abort") execution.Abort();
-                    else if (line.Trim() == "terminate") execution.Terminate();
+                    switch (line.Trim())
+                    {
+                        case "abort": execution.Abort(); break;
+                        case "terminate": execution.Terminate(); break;
+                    }
                 }
             });
             input.IsBackground = true;
