@@ -12,8 +12,8 @@ namespace TerminationMonitorExample.Tests
         private readonly Execution execution = new Execution();
 
         [Theory]
-        [InlineData("querySequenceTerminationStateBtn", "thirdLabel")]
-        [InlineData("queryStepTerminationStateBtn", "fourthLabel")]
+        [InlineData("querySequenceTerminationStateBtn", "sequenceStatusLabel")]
+        [InlineData("queryStepTerminationStateBtn", "stepStatusLabel")]
         public void QueryShowsTerminatingOnlyOnceTheExecutionIsAborted(string button, string statusLabel)
         {
             string before = null, after = null;

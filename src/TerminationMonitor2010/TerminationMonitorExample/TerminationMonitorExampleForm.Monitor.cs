@@ -27,13 +27,13 @@ namespace TerminationMonitorExample
 		// Monitors the execution as code that is not part of the step: no sequence context
 		private void querySequenceTerminationStateBtn_Click(object sender, EventArgs e)
 		{
-			thirdLabel.Text = StatusText(seqContext.Execution.GetTerminationMonitorStatus(terminationMonitorData));
+			sequenceStatusLabel.Text = StatusText(seqContext.Execution.GetTerminationMonitorStatus(terminationMonitorData));
 		}
 
 		// Monitors the execution from the step: the step's sequence context
 		private void queryStepTerminationStateBtn_Click(object sender, EventArgs e)
 		{
-			fourthLabel.Text = StatusText(seqContext.Execution.GetTerminationMonitorStatus(terminationMonitorData, seqContext));
+			stepStatusLabel.Text = StatusText(seqContext.Execution.GetTerminationMonitorStatus(terminationMonitorData, seqContext));
 		}
 
 		private static string StatusText(bool terminating)

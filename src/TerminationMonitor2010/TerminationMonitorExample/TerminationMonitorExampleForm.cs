@@ -13,15 +13,15 @@ namespace TerminationMonitorExample
 	{		
 		#region Private members
 
-		private System.Windows.Forms.Label firstLabel;
+		private System.Windows.Forms.Label sequenceInstructionLabel;
 		private System.Windows.Forms.Button querySequenceTerminationStateBtn;
-		private System.Windows.Forms.Label secondLabel;
+		private System.Windows.Forms.Label stepInstructionLabel;
         private System.Windows.Forms.Button queryStepTerminationStateBtn;
         private NationalInstruments.TestStand.Interop.API.SequenceContext seqContext;
-		private System.Windows.Forms.Label thirdLabel;
-		private System.Windows.Forms.Label fourthLabel;
+		private System.Windows.Forms.Label sequenceStatusLabel;
+		private System.Windows.Forms.Label stepStatusLabel;
 		private System.Windows.Forms.Button OkBtn;
-		private System.Windows.Forms.Label fifthLabel;
+		private System.Windows.Forms.Label descriptionLabel;
 
 		/// <summary>
 		/// Required designer variable.
@@ -36,25 +36,25 @@ namespace TerminationMonitorExample
 		/// </summary>
 		private void InitializeComponent()
 		{
-            this.firstLabel = new System.Windows.Forms.Label();
+            this.sequenceInstructionLabel = new System.Windows.Forms.Label();
             this.querySequenceTerminationStateBtn = new System.Windows.Forms.Button();
-            this.secondLabel = new System.Windows.Forms.Label();
+            this.stepInstructionLabel = new System.Windows.Forms.Label();
             this.queryStepTerminationStateBtn = new System.Windows.Forms.Button();
-            this.thirdLabel = new System.Windows.Forms.Label();
-            this.fourthLabel = new System.Windows.Forms.Label();
+            this.sequenceStatusLabel = new System.Windows.Forms.Label();
+            this.stepStatusLabel = new System.Windows.Forms.Label();
             this.OkBtn = new System.Windows.Forms.Button();
-            this.fifthLabel = new System.Windows.Forms.Label();
+            this.descriptionLabel = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
-            // firstLabel
+            // sequenceInstructionLabel
             // 
-            this.firstLabel.AutoSize = true;
-            this.firstLabel.ForeColor = System.Drawing.Color.Red;
-            this.firstLabel.Location = new System.Drawing.Point(8, 176);
-            this.firstLabel.Name = "firstLabel";
-            this.firstLabel.Size = new System.Drawing.Size(284, 13);
-            this.firstLabel.TabIndex = 5;
-            this.firstLabel.Text = "Please abort the execution to test sequence termination querying";
+            this.sequenceInstructionLabel.AutoSize = true;
+            this.sequenceInstructionLabel.ForeColor = System.Drawing.Color.Red;
+            this.sequenceInstructionLabel.Location = new System.Drawing.Point(8, 176);
+            this.sequenceInstructionLabel.Name = "sequenceInstructionLabel";
+            this.sequenceInstructionLabel.Size = new System.Drawing.Size(284, 13);
+            this.sequenceInstructionLabel.TabIndex = 5;
+            this.sequenceInstructionLabel.Text = "Please abort the execution to test sequence termination querying";
             // 
             // querySequenceTerminationStateBtn
             // 
@@ -65,15 +65,15 @@ namespace TerminationMonitorExample
             this.querySequenceTerminationStateBtn.Text = "Query for Sequence Termination";
             this.querySequenceTerminationStateBtn.Click += new System.EventHandler(this.querySequenceTerminationStateBtn_Click);
             // 
-            // secondLabel
+            // stepInstructionLabel
             // 
-            this.secondLabel.AutoSize = true;
-            this.secondLabel.ForeColor = System.Drawing.Color.Red;
-            this.secondLabel.Location = new System.Drawing.Point(8, 248);
-            this.secondLabel.Name = "secondLabel";
-            this.secondLabel.Size = new System.Drawing.Size(258, 13);
-            this.secondLabel.TabIndex = 7;
-            this.secondLabel.Text = "Please abort the execution to test step termination querying";
+            this.stepInstructionLabel.AutoSize = true;
+            this.stepInstructionLabel.ForeColor = System.Drawing.Color.Red;
+            this.stepInstructionLabel.Location = new System.Drawing.Point(8, 248);
+            this.stepInstructionLabel.Name = "stepInstructionLabel";
+            this.stepInstructionLabel.Size = new System.Drawing.Size(258, 13);
+            this.stepInstructionLabel.TabIndex = 7;
+            this.stepInstructionLabel.Text = "Please abort the execution to test step termination querying";
             // 
             // queryStepTerminationStateBtn
             // 
@@ -84,25 +84,25 @@ namespace TerminationMonitorExample
             this.queryStepTerminationStateBtn.Text = "Query for Step Termination";
             this.queryStepTerminationStateBtn.Click += new System.EventHandler(this.queryStepTerminationStateBtn_Click);
             // 
-            // thirdLabel
+            // sequenceStatusLabel
             // 
-            this.thirdLabel.AutoSize = true;
-            this.thirdLabel.ForeColor = System.Drawing.Color.Red;
-            this.thirdLabel.Location = new System.Drawing.Point(8, 312);
-            this.thirdLabel.Name = "thirdLabel";
-            this.thirdLabel.Size = new System.Drawing.Size(36, 13);
-            this.thirdLabel.TabIndex = 9;
-            this.thirdLabel.Text = "Status:";
+            this.sequenceStatusLabel.AutoSize = true;
+            this.sequenceStatusLabel.ForeColor = System.Drawing.Color.Red;
+            this.sequenceStatusLabel.Location = new System.Drawing.Point(8, 312);
+            this.sequenceStatusLabel.Name = "sequenceStatusLabel";
+            this.sequenceStatusLabel.Size = new System.Drawing.Size(36, 13);
+            this.sequenceStatusLabel.TabIndex = 9;
+            this.sequenceStatusLabel.Text = "Status:";
             // 
-            // fourthLabel
+            // stepStatusLabel
             // 
-            this.fourthLabel.AutoSize = true;
-            this.fourthLabel.ForeColor = System.Drawing.Color.Red;
-            this.fourthLabel.Location = new System.Drawing.Point(8, 336);
-            this.fourthLabel.Name = "fourthLabel";
-            this.fourthLabel.Size = new System.Drawing.Size(36, 13);
-            this.fourthLabel.TabIndex = 10;
-            this.fourthLabel.Text = "Status:";
+            this.stepStatusLabel.AutoSize = true;
+            this.stepStatusLabel.ForeColor = System.Drawing.Color.Red;
+            this.stepStatusLabel.Location = new System.Drawing.Point(8, 336);
+            this.stepStatusLabel.Name = "stepStatusLabel";
+            this.stepStatusLabel.Size = new System.Drawing.Size(36, 13);
+            this.stepStatusLabel.TabIndex = 10;
+            this.stepStatusLabel.Text = "Status:";
             // 
             // OkBtn
             // 
@@ -113,14 +113,14 @@ namespace TerminationMonitorExample
             this.OkBtn.Text = "OK";
             this.OkBtn.DialogResult = System.Windows.Forms.DialogResult.OK;
             // 
-            // fifthLabel
+            // descriptionLabel
             // 
-            this.fifthLabel.ForeColor = System.Drawing.Color.Red;
-            this.fifthLabel.Location = new System.Drawing.Point(8, 16);
-            this.fifthLabel.Name = "fifthLabel";
-            this.fifthLabel.Size = new System.Drawing.Size(320, 67);
-            this.fifthLabel.TabIndex = 12;
-            this.fifthLabel.Text = "This example demonstrates how to spawn a dialog during the Sequence or Step execu" +
+            this.descriptionLabel.ForeColor = System.Drawing.Color.Red;
+            this.descriptionLabel.Location = new System.Drawing.Point(8, 16);
+            this.descriptionLabel.Name = "descriptionLabel";
+            this.descriptionLabel.Size = new System.Drawing.Size(320, 67);
+            this.descriptionLabel.TabIndex = 12;
+            this.descriptionLabel.Text = "This example demonstrates how to spawn a dialog during the Sequence or Step execu" +
     "tion and monitor for the Execution\'s termination conditions.";
             // 
             // TerminationMonitorExampleForm
@@ -129,13 +129,13 @@ namespace TerminationMonitorExample
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(370, 402);
-            this.Controls.Add(this.fifthLabel);
+            this.Controls.Add(this.descriptionLabel);
             this.Controls.Add(this.OkBtn);
-            this.Controls.Add(this.fourthLabel);
-            this.Controls.Add(this.thirdLabel);
-            this.Controls.Add(this.secondLabel);
+            this.Controls.Add(this.stepStatusLabel);
+            this.Controls.Add(this.sequenceStatusLabel);
+            this.Controls.Add(this.stepInstructionLabel);
             this.Controls.Add(this.queryStepTerminationStateBtn);
-            this.Controls.Add(this.firstLabel);
+            this.Controls.Add(this.sequenceInstructionLabel);
             this.Controls.Add(this.querySequenceTerminationStateBtn);
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular | System.Drawing.FontStyle.Bold))));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
