@@ -3,7 +3,6 @@ namespace NationalInstruments.TestStand.Interop.API
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime;
 
     // Held as the termination monitor data and handed back; no member of it is called.
     public interface PropertyObject

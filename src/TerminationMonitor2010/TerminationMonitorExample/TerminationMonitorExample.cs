@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using NationalInstruments.TestStand.Interop.API;
-using TerminationMonitorExample;
 
 namespace TerminationMonitorExample
 {
